@@ -155,7 +155,7 @@ namespace SOLVANIX
             this.toolTip1.SetToolTip(this.bt_contact, "联系人");
             this.bt_contact.UseVisualStyleBackColor = true;
             this.bt_contact.MouseLeave += new System.EventHandler(this.bt_MouseLeave);
-            this.bt_contact.Click += new System.EventHandler(this.bt_contact_Click);
+            this.bt_contact.MouseClick += new System.Windows.Forms.MouseEventHandler(this.bt_contact_Click);
             this.bt_contact.MouseDown += new System.Windows.Forms.MouseEventHandler(this.bt_key_MouseDown);
             this.bt_contact.MouseUp += new System.Windows.Forms.MouseEventHandler(this.bt_key_MouseUp);
             this.bt_contact.MouseEnter += new System.EventHandler(this.bt_MouseEnter);
@@ -178,7 +178,7 @@ namespace SOLVANIX
             this.toolTip1.SetToolTip(this.bt_redial, "重拨");
             this.bt_redial.UseVisualStyleBackColor = true;
             this.bt_redial.MouseLeave += new System.EventHandler(this.bt_MouseLeave);
-            this.bt_redial.Click += new System.EventHandler(this.bt_redial_Click);
+            this.bt_redial.MouseClick += new System.Windows.Forms.MouseEventHandler(this.bt_redial_Click);
             this.bt_redial.MouseDown += new System.Windows.Forms.MouseEventHandler(this.bt_key_MouseDown);
             this.bt_redial.MouseUp += new System.Windows.Forms.MouseEventHandler(this.bt_key_MouseUp);
             this.bt_redial.MouseEnter += new System.EventHandler(this.bt_MouseEnter);
@@ -201,7 +201,7 @@ namespace SOLVANIX
             this.toolTip1.SetToolTip(this.bt_reject, "拒接");
             this.bt_reject.UseVisualStyleBackColor = true;
             this.bt_reject.MouseLeave += new System.EventHandler(this.bt_MouseLeave);
-            this.bt_reject.Click += new System.EventHandler(this.bt_reject_Click);
+            this.bt_reject.MouseClick += new System.Windows.Forms.MouseEventHandler(this.bt_reject_Click);
             this.bt_reject.MouseDown += new System.Windows.Forms.MouseEventHandler(this.bt_key_MouseDown);
             this.bt_reject.MouseUp += new System.Windows.Forms.MouseEventHandler(this.bt_key_MouseUp);
             this.bt_reject.MouseEnter += new System.EventHandler(this.bt_MouseEnter);
@@ -224,7 +224,7 @@ namespace SOLVANIX
             this.toolTip1.SetToolTip(this.bt_hold, "保持");
             this.bt_hold.UseVisualStyleBackColor = true;
             this.bt_hold.MouseLeave += new System.EventHandler(this.bt_MouseLeave);
-            this.bt_hold.Click += new System.EventHandler(this.bt_hold_Click);
+            this.bt_hold.MouseClick += new System.Windows.Forms.MouseEventHandler(this.bt_hold_Click);
             this.bt_hold.MouseDown += new System.Windows.Forms.MouseEventHandler(this.bt_hold_MouseDown);
             this.bt_hold.MouseUp += new System.Windows.Forms.MouseEventHandler(this.bt_hold_MouseUp);
             this.bt_hold.MouseEnter += new System.EventHandler(this.bt_MouseEnter);
@@ -247,7 +247,7 @@ namespace SOLVANIX
             this.toolTip1.SetToolTip(this.bt_hangup, "挂机");
             this.bt_hangup.UseVisualStyleBackColor = true;
             this.bt_hangup.MouseLeave += new System.EventHandler(this.bt_MouseLeave);
-            this.bt_hangup.Click += new System.EventHandler(this.bt_hangup_Click);
+            this.bt_hangup.MouseClick += new System.Windows.Forms.MouseEventHandler(this.bt_hangup_Click);
             this.bt_hangup.MouseDown += new System.Windows.Forms.MouseEventHandler(this.bt_key_MouseDown);
             this.bt_hangup.MouseUp += new System.Windows.Forms.MouseEventHandler(this.bt_key_MouseUp);
             this.bt_hangup.MouseEnter += new System.EventHandler(this.bt_MouseEnter);
@@ -293,7 +293,7 @@ namespace SOLVANIX
             this.toolTip1.SetToolTip(this.bt_tran, "转接");
             this.bt_tran.UseVisualStyleBackColor = true;
             this.bt_tran.MouseLeave += new System.EventHandler(this.bt_MouseLeave);
-            this.bt_tran.Click += new System.EventHandler(this.bt_tran_Click);
+            this.bt_tran.MouseClick += new System.Windows.Forms.MouseEventHandler(this.bt_tran_Click);
             this.bt_tran.MouseDown += new System.Windows.Forms.MouseEventHandler(this.bt_key_MouseDown);
             this.bt_tran.MouseUp += new System.Windows.Forms.MouseEventHandler(this.bt_key_MouseUp);
             this.bt_tran.MouseEnter += new System.EventHandler(this.bt_MouseEnter);
@@ -315,7 +315,7 @@ namespace SOLVANIX
             this.toolTip1.SetToolTip(this.bt_del, "删除输入");
             this.bt_del.UseVisualStyleBackColor = true;
             this.bt_del.MouseLeave += new System.EventHandler(this.bt_MouseLeave);
-            this.bt_del.Click += new System.EventHandler(this.bt_del_Click);
+            this.bt_del.MouseClick += new System.Windows.Forms.MouseEventHandler(this.bt_del_Click);
             this.bt_del.MouseDown += new System.Windows.Forms.MouseEventHandler(this.bt_key_MouseDown);
             this.bt_del.MouseUp += new System.Windows.Forms.MouseEventHandler(this.bt_key_MouseUp);
             this.bt_del.MouseEnter += new System.EventHandler(this.bt_MouseEnter);
@@ -336,7 +336,7 @@ namespace SOLVANIX
             this.toolTip1.SetToolTip(this.bt_mute, "麦克静音");
             this.bt_mute.UseVisualStyleBackColor = true;
             this.bt_mute.MouseLeave += new System.EventHandler(this.bt_MouseLeave);
-            this.bt_mute.Click += new System.EventHandler(this.bt_mute_Click);
+            this.bt_mute.MouseClick += new System.Windows.Forms.MouseEventHandler(this.bt_mute_Click);
             this.bt_mute.MouseDown += new System.Windows.Forms.MouseEventHandler(this.bt_key_MouseDown);
             this.bt_mute.MouseUp += new System.Windows.Forms.MouseEventHandler(this.bt_key_MouseUp);
             this.bt_mute.MouseEnter += new System.EventHandler(this.bt_MouseEnter);
@@ -357,7 +357,7 @@ namespace SOLVANIX
             this.toolTip1.SetToolTip(this.bt_autoanswer, "自动接听");
             this.bt_autoanswer.UseVisualStyleBackColor = true;
             this.bt_autoanswer.MouseLeave += new System.EventHandler(this.bt_MouseLeave);
-            this.bt_autoanswer.Click += new System.EventHandler(this.bt_autoanswer_Click);
+            this.bt_autoanswer.MouseClick += new System.Windows.Forms.MouseEventHandler(this.bt_autoanswer_Click);
             this.bt_autoanswer.MouseDown += new System.Windows.Forms.MouseEventHandler(this.bt_key_MouseDown);
             this.bt_autoanswer.MouseUp += new System.Windows.Forms.MouseEventHandler(this.bt_key_MouseUp);
             this.bt_autoanswer.MouseEnter += new System.EventHandler(this.bt_MouseEnter);
@@ -378,7 +378,7 @@ namespace SOLVANIX
             this.toolTip1.SetToolTip(this.bt_busycall, "免打扰");
             this.bt_busycall.UseVisualStyleBackColor = true;
             this.bt_busycall.MouseLeave += new System.EventHandler(this.bt_MouseLeave);
-            this.bt_busycall.Click += new System.EventHandler(this.bt_busycall_Click);
+            this.bt_busycall.MouseClick += new System.Windows.Forms.MouseEventHandler(this.bt_busycall_Click);
             this.bt_busycall.MouseDown += new System.Windows.Forms.MouseEventHandler(this.bt_key_MouseDown);
             this.bt_busycall.MouseUp += new System.Windows.Forms.MouseEventHandler(this.bt_key_MouseUp);
             this.bt_busycall.MouseEnter += new System.EventHandler(this.bt_MouseEnter);
@@ -693,7 +693,7 @@ namespace SOLVANIX
             this.bt_key3.TabStop = false;
             this.bt_key3.UseVisualStyleBackColor = true;
             this.bt_key3.MouseLeave += new System.EventHandler(this.bt_MouseLeave);
-            this.bt_key3.Click += new System.EventHandler(this.bt_key3_Click);
+            this.bt_key3.MouseClick += new System.Windows.Forms.MouseEventHandler(this.bt_key3_Click);
             this.bt_key3.MouseDown += new System.Windows.Forms.MouseEventHandler(this.bt_key_MouseDown);
             this.bt_key3.MouseUp += new System.Windows.Forms.MouseEventHandler(this.bt_key_MouseUp);
             this.bt_key3.MouseEnter += new System.EventHandler(this.bt_MouseEnter);
@@ -715,7 +715,7 @@ namespace SOLVANIX
             this.bt_key6.TabStop = false;
             this.bt_key6.UseVisualStyleBackColor = true;
             this.bt_key6.MouseLeave += new System.EventHandler(this.bt_MouseLeave);
-            this.bt_key6.Click += new System.EventHandler(this.bt_key6_Click);
+            this.bt_key6.MouseClick += new System.Windows.Forms.MouseEventHandler(this.bt_key6_Click);
             this.bt_key6.MouseDown += new System.Windows.Forms.MouseEventHandler(this.bt_key_MouseDown);
             this.bt_key6.MouseUp += new System.Windows.Forms.MouseEventHandler(this.bt_key_MouseUp);
             this.bt_key6.MouseEnter += new System.EventHandler(this.bt_MouseEnter);
@@ -737,7 +737,7 @@ namespace SOLVANIX
             this.bt_key5.TabStop = false;
             this.bt_key5.UseVisualStyleBackColor = true;
             this.bt_key5.MouseLeave += new System.EventHandler(this.bt_MouseLeave);
-            this.bt_key5.Click += new System.EventHandler(this.bt_key5_Click);
+            this.bt_key5.MouseClick += new System.Windows.Forms.MouseEventHandler(this.bt_key5_Click);
             this.bt_key5.MouseDown += new System.Windows.Forms.MouseEventHandler(this.bt_key_MouseDown);
             this.bt_key5.MouseUp += new System.Windows.Forms.MouseEventHandler(this.bt_key_MouseUp);
             this.bt_key5.MouseEnter += new System.EventHandler(this.bt_MouseEnter);
@@ -759,7 +759,7 @@ namespace SOLVANIX
             this.bt_key9.TabStop = false;
             this.bt_key9.UseVisualStyleBackColor = true;
             this.bt_key9.MouseLeave += new System.EventHandler(this.bt_MouseLeave);
-            this.bt_key9.Click += new System.EventHandler(this.bt_key9_Click);
+            this.bt_key9.MouseClick += new System.Windows.Forms.MouseEventHandler(this.bt_key9_Click);
             this.bt_key9.MouseDown += new System.Windows.Forms.MouseEventHandler(this.bt_key_MouseDown);
             this.bt_key9.MouseUp += new System.Windows.Forms.MouseEventHandler(this.bt_key_MouseUp);
             this.bt_key9.MouseEnter += new System.EventHandler(this.bt_MouseEnter);
@@ -781,7 +781,7 @@ namespace SOLVANIX
             this.bt_key8.TabStop = false;
             this.bt_key8.UseVisualStyleBackColor = true;
             this.bt_key8.MouseLeave += new System.EventHandler(this.bt_MouseLeave);
-            this.bt_key8.Click += new System.EventHandler(this.bt_key8_Click);
+            this.bt_key8.MouseClick += new System.Windows.Forms.MouseEventHandler(this.bt_key8_Click);
             this.bt_key8.MouseDown += new System.Windows.Forms.MouseEventHandler(this.bt_key_MouseDown);
             this.bt_key8.MouseUp += new System.Windows.Forms.MouseEventHandler(this.bt_key_MouseUp);
             this.bt_key8.MouseEnter += new System.EventHandler(this.bt_MouseEnter);
@@ -803,7 +803,7 @@ namespace SOLVANIX
             this.bt_star.TabStop = false;
             this.bt_star.UseVisualStyleBackColor = true;
             this.bt_star.MouseLeave += new System.EventHandler(this.bt_MouseLeave);
-            this.bt_star.Click += new System.EventHandler(this.bt_star_Click);
+            this.bt_star.MouseClick += new System.Windows.Forms.MouseEventHandler(this.bt_star_Click);
             this.bt_star.MouseDown += new System.Windows.Forms.MouseEventHandler(this.bt_key_MouseDown);
             this.bt_star.MouseUp += new System.Windows.Forms.MouseEventHandler(this.bt_key_MouseUp);
             this.bt_star.MouseEnter += new System.EventHandler(this.bt_MouseEnter);
@@ -826,7 +826,7 @@ namespace SOLVANIX
             this.bt_key7.TabStop = false;
             this.bt_key7.UseVisualStyleBackColor = true;
             this.bt_key7.MouseLeave += new System.EventHandler(this.bt_MouseLeave);
-            this.bt_key7.Click += new System.EventHandler(this.bt_key7_Click);
+            this.bt_key7.MouseClick += new System.Windows.Forms.MouseEventHandler(this.bt_key7_Click);
             this.bt_key7.MouseDown += new System.Windows.Forms.MouseEventHandler(this.bt_key_MouseDown);
             this.bt_key7.MouseUp += new System.Windows.Forms.MouseEventHandler(this.bt_key_MouseUp);
             this.bt_key7.MouseEnter += new System.EventHandler(this.bt_MouseEnter);
@@ -848,7 +848,7 @@ namespace SOLVANIX
             this.bt_pound.TabStop = false;
             this.bt_pound.UseVisualStyleBackColor = true;
             this.bt_pound.MouseLeave += new System.EventHandler(this.bt_MouseLeave);
-            this.bt_pound.Click += new System.EventHandler(this.bt_pound_Click);
+            this.bt_pound.MouseClick += new System.Windows.Forms.MouseEventHandler(this.bt_pound_Click);
             this.bt_pound.MouseDown += new System.Windows.Forms.MouseEventHandler(this.bt_key_MouseDown);
             this.bt_pound.MouseUp += new System.Windows.Forms.MouseEventHandler(this.bt_key_MouseUp);
             this.bt_pound.MouseEnter += new System.EventHandler(this.bt_MouseEnter);
@@ -870,7 +870,7 @@ namespace SOLVANIX
             this.bt_key0.TabStop = false;
             this.bt_key0.UseVisualStyleBackColor = true;
             this.bt_key0.MouseLeave += new System.EventHandler(this.bt_MouseLeave);
-            this.bt_key0.Click += new System.EventHandler(this.bt_key0_Click);
+            this.bt_key0.MouseClick += new System.Windows.Forms.MouseEventHandler(this.bt_key0_Click);
             this.bt_key0.MouseDown += new System.Windows.Forms.MouseEventHandler(this.bt_key_MouseDown);
             this.bt_key0.MouseUp += new System.Windows.Forms.MouseEventHandler(this.bt_key_MouseUp);
             this.bt_key0.MouseEnter += new System.EventHandler(this.bt_MouseEnter);
@@ -892,7 +892,7 @@ namespace SOLVANIX
             this.bt_key4.TabStop = false;
             this.bt_key4.UseVisualStyleBackColor = true;
             this.bt_key4.MouseLeave += new System.EventHandler(this.bt_MouseLeave);
-            this.bt_key4.Click += new System.EventHandler(this.bt_key4_Click);
+            this.bt_key4.MouseClick += new System.Windows.Forms.MouseEventHandler(this.bt_key4_Click);
             this.bt_key4.MouseDown += new System.Windows.Forms.MouseEventHandler(this.bt_key_MouseDown);
             this.bt_key4.MouseUp += new System.Windows.Forms.MouseEventHandler(this.bt_key_MouseUp);
             this.bt_key4.MouseEnter += new System.EventHandler(this.bt_MouseEnter);
@@ -915,7 +915,7 @@ namespace SOLVANIX
             this.bt_key1.UseVisualStyleBackColor = true;
             this.bt_key1.MouseLeave += new System.EventHandler(this.bt_MouseLeave);
             this.bt_key1.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.bt_key1_PreviewKeyDown);
-            this.bt_key1.Click += new System.EventHandler(this.bt_key1_Click);
+            this.bt_key1.MouseClick += new System.Windows.Forms.MouseEventHandler(this.bt_key1_Click);
             this.bt_key1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.bt_key_MouseDown);
             this.bt_key1.MouseUp += new System.Windows.Forms.MouseEventHandler(this.bt_key_MouseUp);
             this.bt_key1.MouseEnter += new System.EventHandler(this.bt_MouseEnter);
@@ -937,7 +937,7 @@ namespace SOLVANIX
             this.bt_key2.TabStop = false;
             this.bt_key2.UseVisualStyleBackColor = true;
             this.bt_key2.MouseLeave += new System.EventHandler(this.bt_MouseLeave);
-            this.bt_key2.Click += new System.EventHandler(this.bt_key2_Click);
+            this.bt_key2.MouseClick += new System.Windows.Forms.MouseEventHandler(this.bt_key2_Click);
             this.bt_key2.MouseDown += new System.Windows.Forms.MouseEventHandler(this.bt_key_MouseDown);
             this.bt_key2.MouseUp += new System.Windows.Forms.MouseEventHandler(this.bt_key_MouseUp);
             this.bt_key2.MouseEnter += new System.EventHandler(this.bt_MouseEnter);

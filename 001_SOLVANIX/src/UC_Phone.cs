@@ -441,7 +441,7 @@ namespace SOLVANIX
 					axMVBphone1.Codec = 12;
 				else
 					axMVBphone1.Codec =2;
-				axMVBphone1.Codec = utils.iax2.codec;
+				utils.iax2.codec = axMVBphone1.Codec;
 			}
 		}
 		//MicBoot  ---------------------------------------------------
@@ -1050,7 +1050,7 @@ namespace SOLVANIX
 
 			if (OnCalled != null)
 			{
-				OnCalled(this, new OnCalledEventArgs(e.callNo, e.state, e.localNumber, e.remoteName, e.localNumber));
+				OnCalled(this, new OnCalledEventArgs(e.callNo, e.state, e.remoteNumber, e.remoteName, e.localNumber));
 			}
 		}
 
@@ -1912,6 +1912,7 @@ namespace SOLVANIX
         }
 		public void Transfer(string tranNum)
         {
+			axMVBphone1.BlindTransfer(0, tranNum);
         }
 
 		public void Hold()

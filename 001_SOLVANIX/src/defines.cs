@@ -90,10 +90,10 @@ namespace SOLVANIX
     public enum CallState
     {
         /// <summary>
-        /// Values are powers of two so states can be combined, e.g. ACTIVE | SELECTED = 34. FREE is
-        /// 0, so it is not a bit of its own: HasFlag(FREE) is true for every value.
+        /// Values are powers of two so states can be combined, e.g. ACTIVE | SELECTED = 34. IDLE is
+        /// 0, so it is not a bit of its own: HasFlag(IDLE) is true for every value.
         /// </summary>
-        FREE = 0,
+        IDLE = 0,
         ACTIVE = 2,
         OUTGOING = 4,
         RINGING = 8,
