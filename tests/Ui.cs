@@ -82,5 +82,38 @@ namespace SmartPhone.Tests
             };
             timer.Start();
         }
+    
+        // a key typed while the control has the focus
+        public static void Key(Control c, Keys key)
+        {
+            MethodInfo wndproc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+            wndproc.Invoke(c, new object[] { Message.Create(c.Handle, 0x0100, (IntPtr)key, IntPtr.Zero) });
+            wndproc.Invoke(c, new object[] { Message.Create(c.Handle, 0x0101, (IntPtr)key, IntPtr.Zero) });
+            Pump(100);
+        }
+
+        // answers the next message box and tells what it said
+        public static void WhenMessage(Action<string> said)
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (f.GetType().Name.Contains("MessageBox") && f.Visible)
+                    {
+                        timer.Dispose();
+                        string text = "";
+                        foreach (FieldInfo fi in f.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance))
+                            if (fi.FieldType == typeof(string))
+                                text += fi.GetValue(f) + "|";
+                        said(text);
+                        f.Close();
+                        return;
+                    }
+                }
+            };
+            timer.Start();
+        }
     }
 }

@@ -8,7 +8,7 @@ namespace SOLVANIX
         public About()
         {
             InitializeComponent();
-            lbl_version.Text = "版本 " + Application.ProductVersion;
+            lbl_version.Text = "版本 " + this.GetType().Assembly.GetName().Version;
         }
 
         private void bt_ok_Click(object sender, EventArgs e)

@@ -8,6 +8,9 @@ using System.Xml;
 using System.Diagnostics;
 using System.Resources;
 using System.Configuration;
+using System.Collections.Generic;
+using System.Net;
+using System.Text;
 namespace SOLVANIX
 {
     #region 事件(OnCalledEventArgs)
@@ -173,6 +176,17 @@ namespace SOLVANIX
         public string phoneno;  //号码
         public string direct; //方向
         public string status; //状态
+    }
+    /// <summary>
+    /// 本地联系人
+    /// </summary>
+    public struct contact_struct
+    {
+        public string id;  //编号
+        public string contactname;  //姓名
+        public string phone;  //号码
+        public string unitname;  //单位
+        public string gender;  //性别
     }
     #endregion
     #region utils
@@ -487,6 +501,157 @@ namespace SOLVANIX
                 MessageBox.Show(ex.Message.ToString());
             }
             return "";
+        }
+        #endregion
+        #region 本地联系人 contact_list contact_save contact_del
+        /// <summary>
+        /// 读取联系人文件, 没有则建立根节点Contacts
+        /// </summary>
+        private static XmlNode contact_load(XmlDocument xmlDoc)
+        {
+            xmlDoc.XmlResolver = null;
+            if (System.IO.File.Exists(contactcfgfile) == true)
+            {
+                xmlDoc.Load(contactcfgfile);
+                return xmlDoc.SelectSingleNode("Contacts");
+            }
+            XmlNode xnRoot = xmlDoc.CreateElement("Contacts");
+            xmlDoc.AppendChild(xnRoot);
+            return xnRoot;
+        }
+        /// <summary>
+        /// 联系人列表
+        /// </summary>
+        public static List<contact_struct> contact_list()
+        {
+            List<contact_struct> cts = new List<contact_struct>();
+            try
+            {
+                XmlNode xnRoot = contact_load(new XmlDocument());
+                foreach (XmlElement xeCurrrent in xnRoot.SelectNodes("contact"))
+                {
+                    contact_struct ct = new contact_struct();
+                    ct.id = xeCurrrent.GetAttribute("id");
+                    ct.contactname = get_xmlvalue(xeCurrrent, "contactname");
+                    ct.phone = get_xmlvalue(xeCurrrent, "phone");
+                    ct.unitname = get_xmlvalue(xeCurrrent, "unitname");
+                    ct.gender = get_xmlvalue(xeCurrrent, "gender");
+                    cts.Add(ct);
+                }
+            }
+            catch (Exception ex)
+            { }
+            return cts;
+        }
+        /// <summary>
+        /// 保存联系人, id为空则新增, 返回id
+        /// </summary>
+        public static string contact_save(contact_struct ct)
+        {
+            try
+            {
+                XmlDocument xmlDoc = new XmlDocument();
+                XmlNode xnRoot = contact_load(xmlDoc);
+                XmlElement xeContact = null;
+                if (ct.id == null || ct.id.Length == 0)
+                {
+                    ct.id = DateTime.Now.Ticks.ToString();
+                }
+                else
+                {
+                    xeContact = (XmlElement)xnRoot.SelectSingleNode("contact[@id='" + ct.id + "']");
+                }
+                if (xeContact == null)
+                {
+                    xeContact = xmlDoc.CreateElement("contact");
+                    xeContact.SetAttribute("id", ct.id);
+                    xnRoot.AppendChild(xeContact);
+                }
+                xeContact.RemoveAll();
+                xeContact.SetAttribute("id", ct.id);
+                foreach (string[] kv in new string[][] { new string[] { "contactname", ct.contactname }, new string[] { "phone", ct.phone },
+                    new string[] { "unitname", ct.unitname }, new string[] { "gender", ct.gender } })
+                {
+                    XmlElement xe = xmlDoc.CreateElement(kv[0]);
+                    xe.InnerText = kv[1];
+                    xeContact.AppendChild(xe);
+                }
+                xmlDoc.Save(contactcfgfile);
+                return ct.id;
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            return "";
+        }
+        /// <summary>
+        /// 删除联系人
+        /// </summary>
+        public static bool contact_del(string id)
+        {
+            try
+            {
+                XmlDocument xmlDoc = new XmlDocument();
+                XmlNode xnRoot = contact_load(xmlDoc);
+                foreach (XmlElement xeCurrrent in xnRoot.SelectNodes("contact"))
+                {
+                    if (xeCurrrent.GetAttribute("id") == id)
+                    {
+                        xnRoot.RemoveChild(xeCurrrent);
+                    }
+                }
+                xmlDoc.Save(contactcfgfile);
+            }
+            catch (Exception ex)
+            {
+                return false;
+            }
+            return true;
+        }
+        #endregion
+        #region web cti
+        /// <summary>
+        /// cti页面地址, 未设置webctibaseurl则为空
+        /// </summary>
+        public static string get_webctibaseurl(string page)
+        {
+            string baseurl = config_getkey("webctibaseurl");
+            if (baseurl == null || baseurl.Length == 0)
+            {
+                return "";
+            }
+            if (!baseurl.EndsWith("/"))
+            {
+                baseurl = baseurl + "/";
+            }
+            return baseurl + page;
+        }
+        /// <summary>
+        /// 取cti页面的xml
+        /// </summary>
+        public static XmlDocument get_ctixml(string url)
+        {
+            XmlDocument xmlDoc = new XmlDocument();
+            xmlDoc.XmlResolver = null;
+            using (WebClient wc = new WebClient())
+            {
+                wc.Encoding = Encoding.UTF8;
+                xmlDoc.LoadXml(wc.DownloadString(url));
+            }
+            return xmlDoc;
+        }
+        /// <summary>
+        /// 取子节点的值, 没有则为空
+        /// </summary>
+        public static string get_xmlvalue(XmlNode node, string name)
+        {
+            XmlElement xe = node[name];
+            if (xe == null)
+            {
+                return "";
+            }
+            return xe.InnerText;
         }
         #endregion
         #region config config_set config_get cfg_bool/int

@@ -112,7 +112,7 @@ namespace SmartPhone
                     if (status == null || status.Length == 0)
                         ret = -2;
                     else
-                        ret = utils.convert_to_int(status);
+                        ret = utils.get_int(status);
 
                     {
                         // Groups[0] is the group tagged "global" and Groups[1] the one tagged
