@@ -12,24 +12,17 @@ namespace SmartPhone.Tests
     class ContactHost : IDisposable
     {
         public Form_Contact form;
-        public string dir = Path.Combine(Path.GetTempPath(), "smartphone-" + Guid.NewGuid().ToString("N"));
+        public string dir;
         public StringWriter engine = new StringWriter();
         TextWriter console = Console.Out;
         HttpListener cti;
 
         public ContactHost(bool withcti = true)
         {
-            Directory.CreateDirectory(dir);
+            dir = PhoneHost.Settings();
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "extensions.csv"), Path.Combine(dir, "extensions.csv"));
             cti = Cti.Cti.Start("http://127.0.0.1:18088/", dir);
-            utils.cfgfile = Path.Combine(dir, "smartphone.xml");
-            utils.calllistcfgfile = Path.Combine(dir, "calllists.xml");
             utils.contactcfgfile = Path.Combine(dir, "localcontact.xml");
-            utils.iax2.withagent = false;
-            utils.iax2_init();
-            utils.iax2.ip = "127.0.0.1";
-            utils.iax2.user = "6101";
-            utils.savecfg();
             if (withcti)
                 utils.config_setkey("webctibaseurl", "http://127.0.0.1:18088");
             contact_struct ct = new contact_struct();

@@ -17,6 +17,22 @@ namespace SmartPhone.Tests
 
         public PhoneHost(bool autoregister = true, string pass = "6101")
         {
+            Settings(autoregister, pass);
+            Console.SetOut(engine);
+            uc = new UC_Phone();
+            cdr.Groups.Add(new ListViewGroup("呼入"));
+            cdr.Groups.Add(new ListViewGroup("呼出"));
+            host.Controls.Add(uc);
+            host.Controls.Add(cdr);
+            uc.CDRListView = cdr;
+            host.Show();
+            uc.UC_Phone_Start();
+            Ui.Pump();
+        }
+
+        // a settings file and a call log of the test's own, in a new folder
+        public static string Settings(bool autoregister = true, string pass = "6101")
+        {
             string dir = Path.Combine(Path.GetTempPath(), "smartphone-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             utils.cfgfile = Path.Combine(dir, "smartphone.xml");
@@ -28,16 +44,7 @@ namespace SmartPhone.Tests
             utils.iax2.pass = pass;
             utils.iax2.autoregister = autoregister;
             utils.savecfg();
-            Console.SetOut(engine);
-            uc = new UC_Phone();
-            cdr.Groups.Add(new ListViewGroup("呼入"));
-            cdr.Groups.Add(new ListViewGroup("呼出"));
-            host.Controls.Add(uc);
-            host.Controls.Add(cdr);
-            uc.CDRListView = cdr;
-            host.Show();
-            uc.UC_Phone_Start();
-            Ui.Pump();
+            return dir;
         }
 
         public Button Bt(string name) { return Ui.Find<Button>(uc, name); }
