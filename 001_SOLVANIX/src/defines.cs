@@ -557,9 +557,12 @@ namespace SOLVANIX
                 {
                     ct.id = DateTime.Now.Ticks.ToString();
                 }
-                else
+                foreach (XmlElement xeCurrrent in xnRoot.SelectNodes("contact"))
                 {
-                    xeContact = (XmlElement)xnRoot.SelectSingleNode("contact[@id='" + ct.id + "']");
+                    if (xeCurrrent.GetAttribute("id") == ct.id)
+                    {
+                        xeContact = xeCurrrent;
+                    }
                 }
                 if (xeContact == null)
                 {
