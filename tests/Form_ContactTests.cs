@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using SOLVANIX;
 using Xunit;
@@ -239,7 +240,7 @@ namespace SmartPhone.Tests
         }
 
         [Fact]
-        public void TheMainMenuOpensSettingsAndExitCloses()
+        public void TheMainMenuOpensSettingsAndAboutAndExitCloses()
         {
             Ui.Run(() =>
             {
@@ -250,10 +251,35 @@ namespace SmartPhone.Tests
                     h.Get<ToolStripMenuItem>("tsmi_set").PerformClick();
                     Assert.True(shown);
 
+                    bool about = false;
+                    Ui.WhenShown<About>("bt_ok", f => about = true);
+                    h.Get<ToolStripMenuItem>("tsmi_about").PerformClick();
+                    Assert.True(about);
+
                     h.Get<ToolStripMenuItem>("tsmi_exit").PerformClick();
                     Ui.Pump();
                     Assert.False(h.form.Visible);
                     Assert.False(h.Get<Timer>("timer_main").Enabled);
+                    Assert.Contains("MVBphone: UnRegister", h.engine.ToString());
+                }
+            });
+        }
+
+        [Fact]
+        public void ThePhonesCloseButtonMinimizesAndItsExitCloses()
+        {
+            Ui.Run(() =>
+            {
+                using (var h = new ContactHost())
+                {
+                    Ui.Click(Ui.Find<PictureBox>(h.Phone, "pb_exit"));
+                    // with no window manager under Xvfb the window stays up; the state it was given is read
+                    Assert.Equal(FormWindowState.Minimized, typeof(Form).GetField("window_state", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(h.form));
+                    Assert.True(h.form.Visible);
+
+                    h.Phone.ContextMenuStrip.Items["tsmi_exit"].PerformClick();
+                    Ui.Pump();
+                    Assert.False(h.form.Visible);
                     Assert.Contains("MVBphone: UnRegister", h.engine.ToString());
                 }
             });

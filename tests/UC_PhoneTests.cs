@@ -279,6 +279,10 @@ namespace SmartPhone.Tests
             {
                 using (var p = new PhoneHost())
                 {
+                    // the local clock is put at 14 o'clock, where 12-hour and 24-hour times differ
+                    int offset = 14 - DateTime.UtcNow.Hour;
+                    Environment.SetEnvironmentVariable("TZ", "Etc/GMT" + (offset > 0 ? "-" : "+") + Math.Abs(offset));
+                    TimeZoneInfo.ClearCachedData();
                     p.uc.Dial("6102");
                     Ui.FarEnd("ANSWER");
                     p.uc.HangUp();
@@ -289,6 +293,7 @@ namespace SmartPhone.Tests
                     Assert.Equal(2, p.cdr.Items.Count);
                     Assert.Equal(new[] { "6102", "去电", "接通" }, Row(p.cdr.Items[0]));
                     Assert.Same(p.cdr.Groups[1], p.cdr.Items[0].Group);
+                    Assert.Matches(@"^\d\d-\d\d 1[45]:\d\d$", p.cdr.Items[0].SubItems[3].Text);
                     Assert.Equal(new[] { "6105", "来电", "未接" }, Row(p.cdr.Items[1]));
                     Assert.Same(p.cdr.Groups[0], p.cdr.Items[1].Group);
 
@@ -296,6 +301,8 @@ namespace SmartPhone.Tests
                     doc.Load(utils.calllistcfgfile);
                     Assert.Equal(2, doc.SelectNodes("/Calllists/calllist").Count);
                     Assert.Equal("未接", ((XmlElement)doc.SelectNodes("/Calllists/calllist")[1]).GetAttribute("status"));
+                    Environment.SetEnvironmentVariable("TZ", null);
+                    TimeZoneInfo.ClearCachedData();
                 }
             });
         }

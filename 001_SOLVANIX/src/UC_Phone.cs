@@ -111,9 +111,8 @@ namespace SOLVANIX
 		private void do_cdr_new(string phoneno,string direct)
         {
 			DateTime currenttime=System.DateTime.Now;
-			// Month-day and 12-hour time with no AM/PM marker: a call at 14:05 on 3 March is
-			// stored as "03-03 02:05".
-			cdr.calltime= currenttime.ToString("MM-dd hh:mm");
+			// Month-day and 24-hour time: a call at 14:05 on 3 March is stored as "03-03 14:05".
+			cdr.calltime= currenttime.ToString("MM-dd HH:mm");
 			cdr.direct=direct;
 			cdr.phoneno=phoneno;
 			// This is the status for a call that was not answered. StateEvents replaces it when

@@ -405,6 +405,7 @@ namespace SmartPhone
             this.uC_Phone1.UseOnLan = false;
             this.uC_Phone1.UserID = "6101";
             this.uC_Phone1.WithAgent = false;
+            this.uC_Phone1.OnButtonClicked += new SOLVANIX.UC_Phone.OnButtonClickedHandle(this.uC_Phone1_OnButtonClicked);
             // 
             // tabPage_calls
             // 
@@ -527,18 +528,21 @@ namespace SmartPhone
             this.tsmi_about.Name = "tsmi_about";
             this.tsmi_about.Size = new System.Drawing.Size(138, 24);
             this.tsmi_about.Text = "关于";
+            this.tsmi_about.Click += new System.EventHandler(this.tsmi_about_Click);
             // 
             // tsmi_help
             // 
             this.tsmi_help.Name = "tsmi_help";
             this.tsmi_help.Size = new System.Drawing.Size(138, 24);
             this.tsmi_help.Text = "帮助";
+            this.tsmi_help.Click += new System.EventHandler(this.tsmi_help_Click);
             // 
             // tsmi_update
             // 
             this.tsmi_update.Name = "tsmi_update";
             this.tsmi_update.Size = new System.Drawing.Size(138, 24);
             this.tsmi_update.Text = "检查更新";
+            this.tsmi_update.Click += new System.EventHandler(this.tsmi_update_Click);
             // 
             // tsmi_exit
             // 

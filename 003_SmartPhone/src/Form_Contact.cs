@@ -247,6 +247,27 @@ namespace SmartPhone
             this.Close();
         }
 
+        private void tsmi_about_Click(object sender, EventArgs e)
+        {
+            this.uC_Phone1.ShowAbout();
+        }
+
+        private void tsmi_help_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                Help.ShowHelp(this, Application.StartupPath + "/SmartPhone使用手册.chm");
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        private void tsmi_update_Click(object sender, EventArgs e)
+        {
+            utils.do_openbrowser(@"http://www.eldalin.cn/Service1.html");
+        }
+
         #endregion
 
         private void timer_main_Tick(object sender, EventArgs e)
@@ -369,6 +390,23 @@ namespace SmartPhone
             ReleaseCapture();
             // Same drag as the menu bar, for clicks on the form's bare surface.
             SendMessage(this.Handle, Form_Contact.WM_SYSCOMMAND, Form_Contact.SC_MOVE + Form_Contact.HTCAPTION, 0);
+        }
+
+        //话机的退出、关闭和拖动
+        private void uC_Phone1_OnButtonClicked(object sender, OnButtonClickedEventArgs e)
+        {
+            switch (e.buttonname)
+            {
+                case "Exit":
+                    this.Close();
+                    break;
+                case "Hide":
+                    this.WindowState = FormWindowState.Minimized;
+                    break;
+                case "Move":
+                    menu_main_MouseDown(sender, null);
+                    break;
+            }
         }
     }
 }
