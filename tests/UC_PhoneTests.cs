@@ -368,6 +368,19 @@ namespace SmartPhone.Tests
                     Assert.Equal(0, utils.iax2.ringdevice);
                     Assert.True(utils.iax2.micboost);
                     Assert.False(utils.iax2.autoregister);
+
+                    // an unreadable file: each key's error is answered, then the defaults are taken
+                    File.WriteAllText(utils.cfgfile, "<configuration><appSettings><add key=");
+                    var answer = new System.Windows.Forms.Timer { Interval = 50 };
+                    answer.Tick += (s, e) =>
+                    {
+                        foreach (Form f in Application.OpenForms)
+                            if (f.GetType().Name.Contains("MessageBox")) { f.Close(); return; }
+                    };
+                    answer.Start();
+                    Assert.True(utils.getcfg());
+                    answer.Dispose();
+                    Assert.Equal(4569, utils.iax2.port);
                 }
             });
         }

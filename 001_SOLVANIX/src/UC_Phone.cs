@@ -1916,12 +1916,14 @@ namespace SOLVANIX
 
 		public void Hold()
         {
-			bt_hold_Click(this, null);
+			if (!ishold)
+				bt_hold_Click(this, null);
         }
 
 		public void UnHold()
         {
-			bt_hold_Click(this, null);
+			if (ishold)
+				bt_hold_Click(this, null);
         }
 		#endregion 
 

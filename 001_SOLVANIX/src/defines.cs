@@ -900,9 +900,9 @@ namespace SOLVANIX
             }
             catch (Exception ex)
             { return false; }
-            // A fresh or empty file yields ip "" and port 0. Then every default is reloaded, which
-            // also replaces the other values read above.
-            if (iax2.ip.Length == 0 && iax2.port == 0) //var is null
+            // A fresh or empty file yields ip "" and port 0, an unreadable one ip null and port 0.
+            // Then every default is reloaded, which also replaces the other values read above.
+            if (string.IsNullOrEmpty(iax2.ip) && iax2.port == 0) //var is null
             {
                 iax2_init();
             }
@@ -977,6 +977,7 @@ namespace SOLVANIX
                         run.DeleteValue("SmartPhone");
                     }
                 }
+                run.Close();
                 loca.Close();
             }
             catch (Exception ex)
