@@ -14,13 +14,13 @@ namespace MVBphoneLib {
     public interface _DMVBphoneEvents {
         
         [DispId(1)]
-        void Levels(int a, int b);
+        void Levels(int inputLevel, int outputLevel);
         
         [DispId(2)]
-        void AudioDevices(int a, string b, string c, string d);
+        void AudioDevices(int deviceID, string deviceName, string deviceType, string deviceConfig);
         
         [DispId(3)]
-        void StateEvents(int a, int b, int c, int d, string e, string f, string g, string h);
+        void StateEvents(int callNo, int state, int audioFormat, int d, string remoteNumber, string remoteName, string localNumber, string h);
         
         [DispId(4)]
         void Messages(int a, string b, int c, string d);
@@ -32,14 +32,14 @@ namespace MVBphoneLib {
         void URL(int a, string b, int c, string d);
         
         [DispId(7)]
-        void Registration(int a, int b, int c, string d);
+        void Registration(int reply, int msgCount, int c, string replyText);
     }
     
-    public delegate void _DMVBphoneEvents_LevelsEventHandler(int a, int b);
+    public delegate void _DMVBphoneEvents_LevelsEventHandler(int inputLevel, int outputLevel);
     
-    public delegate void _DMVBphoneEvents_AudioDevicesEventHandler(int a, string b, string c, string d);
+    public delegate void _DMVBphoneEvents_AudioDevicesEventHandler(int deviceID, string deviceName, string deviceType, string deviceConfig);
     
-    public delegate void _DMVBphoneEvents_StateEventsEventHandler(int a, int b, int c, int d, string e, string f, string g, string h);
+    public delegate void _DMVBphoneEvents_StateEventsEventHandler(int callNo, int state, int audioFormat, int d, string remoteNumber, string remoteName, string localNumber, string h);
     
     public delegate void _DMVBphoneEvents_MessagesEventHandler(int a, string b, int c, string d);
     
@@ -47,7 +47,7 @@ namespace MVBphoneLib {
     
     public delegate void _DMVBphoneEvents_URLEventHandler(int a, string b, int c, string d);
     
-    public delegate void _DMVBphoneEvents_RegistrationEventHandler(int a, int b, int c, string d);
+    public delegate void _DMVBphoneEvents_RegistrationEventHandler(int reply, int msgCount, int c, string replyText);
     
     /// <summary>
     /// The events of _DMVBphoneEvents as .NET events. The COM runtime creates the event provider

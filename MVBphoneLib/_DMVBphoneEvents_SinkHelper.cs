@@ -31,33 +31,33 @@ namespace MVBphoneLib {
         /// </summary>
         public int m_dwCookie;
         
-        public void Levels(int a, int b) {
+        public void Levels(int inputLevel, int outputLevel) {
             // Each delegate is invoked only when one is attached, so an event with no handler is
             // dropped silently instead of throwing.
             if ((this.m_LevelsDelegate != null)) {
                 // The field is read twice, so a handler cleared on another thread between the
                 // check and the call could still cause a null call.
-                this.m_LevelsDelegate(a, b);
+                this.m_LevelsDelegate(inputLevel, outputLevel);
             }
         }
         
-        public void AudioDevices(int a, string b, string c, string d) {
+        public void AudioDevices(int deviceID, string deviceName, string deviceType, string deviceConfig) {
             if ((this.m_AudioDevicesDelegate != null)) {
-                this.m_AudioDevicesDelegate(a, b, c, d);
+                this.m_AudioDevicesDelegate(deviceID, deviceName, deviceType, deviceConfig);
             }
         }
         
         public void StateEvents(
-                    int a, 
-                    int b, 
-                    int c, 
+                    int callNo, 
+                    int state, 
+                    int audioFormat, 
                     int d, 
-                    string e, 
-                    string f, 
-                    string g, 
+                    string remoteNumber, 
+                    string remoteName, 
+                    string localNumber, 
                     string h) {
             if ((this.m_StateEventsDelegate != null)) {
-                this.m_StateEventsDelegate(a, b, c, d, e, f, g, h);
+                this.m_StateEventsDelegate(callNo, state, audioFormat, d, remoteNumber, remoteName, localNumber, h);
             }
         }
         
@@ -79,9 +79,9 @@ namespace MVBphoneLib {
             }
         }
         
-        public void Registration(int a, int b, int c, string d) {
+        public void Registration(int reply, int msgCount, int c, string replyText) {
             if ((this.m_RegistrationDelegate != null)) {
-                this.m_RegistrationDelegate(a, b, c, d);
+                this.m_RegistrationDelegate(reply, msgCount, c, replyText);
             }
         }
         
