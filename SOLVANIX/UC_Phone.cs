@@ -60,7 +60,7 @@ namespace SOLVANIX
 
             InitializeComponent();
 			SetStyle(ControlStyles.DoubleBuffer, true);
-			UC_Phone_Init1();
+			UC_Phone_Init();
          }
 		
 		private void UC_Phone_Load(object sender, EventArgs e)
@@ -73,7 +73,7 @@ namespace SOLVANIX
 		/// labels. utils.iax2_init runs before anything here touches utils. Filter defaults: AGC,
 		/// EC and CN on; AAGC and NR off.
 		/// </summary>
-		private void UC_Phone_Init1()
+		private void UC_Phone_Init()
         {
 			//initial IAX ocx daemon
 			audiodevices=new List<struct_audiodevice>();
@@ -850,12 +850,12 @@ namespace SOLVANIX
 			// the level picture boxes have in the designer. A magnitude of 0 gives 140 and 100000
 			// gives 0; for example, -25000 gives 140*75000/100000 = 105. Only the upper bound is
 			// clamped.
-			int miclevel = Convert.ToInt32((140*(100000 - Math.Abs(e.inputLevel)))/100000);
+			int miclevel = 140*(100000 - Math.Abs(e.inputLevel))/100000;
 			if (miclevel > 140)
 				miclevel = 140;
 			pictureBox_miclevel.Width =miclevel;
 
-			int speakerlevel = Convert.ToInt32((140*(100000 - Math.Abs(e.outputLevel)))/100000);
+			int speakerlevel = 140*(100000 - Math.Abs(e.outputLevel))/100000;
 			if (speakerlevel > 140)
 				speakerlevel = 140;
 			pictureBox_speakerlevel.Width = speakerlevel;
@@ -1009,7 +1009,7 @@ namespace SOLVANIX
 				else
 					lbl_codec.Text = "";
 			}
-            else if ((int)s == (int)CallState.IDLE)
+            else if (s == CallState.IDLE)
             {
 				
 				// do_cdr_log clears the record after writing it, so a repeated IDLE event logs the
@@ -1109,15 +1109,15 @@ namespace SOLVANIX
 		private void bt_dial_Click(object sender, EventArgs e)
         {
 
-			CallState status1 = (CallState)axMVBphone1.GetLineStateINT(0);
-			if ((int)status1 == (int)CallState.IDLE)
+			CallState linestate = (CallState)axMVBphone1.GetLineStateINT(0);
+			if (linestate == CallState.IDLE)
 			{
 				if (lbl_callnumber.Text.Length > 0)
 				{
 					axMVBphone1.Dial(lbl_callnumber.Text);
 				}
 			}
-			else if ((status1 & CallState.RINGING) == CallState.RINGING)
+			else if ((linestate & CallState.RINGING) == CallState.RINGING)
 			{
                 axMVBphone1.SelectLine(0);
                 axMVBphone1.AcceptCall(0);
@@ -1261,8 +1261,8 @@ namespace SOLVANIX
         }
 		private void do_keydown(string KeyStr)
         {
-			CallState status1 = (CallState)axMVBphone1.GetLineStateINT(0);
-			if ((int)status1 == (int)CallState.IDLE)
+			CallState linestate = (CallState)axMVBphone1.GetLineStateINT(0);
+			if (linestate == CallState.IDLE)
 			{
 
 				if (isLastFree == true)
@@ -1282,14 +1282,14 @@ namespace SOLVANIX
 
 		private void do_keydown_press(KeyEventArgs e)
 		{
-			CallState status1 = (CallState)axMVBphone1.GetLineStateINT(0);
+			CallState linestate = (CallState)axMVBphone1.GetLineStateINT(0);
 			string keystring=get_keychar(e);
 
 			// Runs for every key, but only digits, "*" and "#" have a sound; do_keydownsound
 			// ignores other strings. do_keyup_press stops the sound when the key is released.
 			do_keydownsound(null, keystring);
 
-			if ((int)status1 == (int)CallState.IDLE)
+			if (linestate == CallState.IDLE)
             {
 				// when entering , handle
 				if ((e.KeyCode.ToString().StartsWith("D") && e.KeyCode.ToString().Length <= 3)
@@ -1338,7 +1338,7 @@ namespace SOLVANIX
 				else if (keystring == Keys.Return.ToString())
 				{
 
-					if ((status1 & CallState.RINGING) == CallState.RINGING)
+					if ((linestate & CallState.RINGING) == CallState.RINGING)
 					{
 						axMVBphone1.AcceptCall(0);
 						
@@ -1347,7 +1347,7 @@ namespace SOLVANIX
 				}
 				else if (keystring == Keys.Escape.ToString())
 				{
-					if ((status1 & CallState.ACTIVE) == CallState.ACTIVE)
+					if ((linestate & CallState.ACTIVE) == CallState.ACTIVE)
 					{
 						axMVBphone1.HangUp();
 					}
@@ -1386,7 +1386,7 @@ namespace SOLVANIX
                 {
 					bt_mute_Click(null, null);
                 }
-				else if ((status1 & CallState.ACTIVE) == CallState.ACTIVE)
+				else if ((linestate & CallState.ACTIVE) == CallState.ACTIVE)
 				{
 					// when talking ,make the hold or unhold while the space or media hold button pressed
 
@@ -1401,7 +1401,7 @@ namespace SOLVANIX
 				// This check is outside the else-if chain above, so the Divide key starts a
 				// transfer whenever the line is ACTIVE. The hold keys above are reached only when
 				// the key matched none of the earlier branches.
-				if ((status1 & CallState.ACTIVE) == CallState.ACTIVE)
+				if ((linestate & CallState.ACTIVE) == CallState.ACTIVE)
 				{
 					// when talking,make the transfer immediatlly ,while the '/' (divide) button pressed
 					if (keystring == Keys.Divide.ToString())
@@ -1424,8 +1424,8 @@ namespace SOLVANIX
             {
                 return;
             }
-            CallState status1 = (CallState)axMVBphone1.GetLineStateINT(0);
-			if ((int)status1 == (int)CallState.IDLE)
+            CallState linestate = (CallState)axMVBphone1.GetLineStateINT(0);
+			if (linestate == CallState.IDLE)
 			{
 				//do nothing
 			}
@@ -1441,8 +1441,8 @@ namespace SOLVANIX
             {
                 return;
             }
-            CallState status1 = (CallState)axMVBphone1.GetLineStateINT(0);
-			if ((int)status1 == (int)CallState.IDLE)
+            CallState linestate = (CallState)axMVBphone1.GetLineStateINT(0);
+			if (linestate == CallState.IDLE)
 			{
 				if (lbl_callnumber.Text.Length > 0)
 				{
@@ -1521,8 +1521,7 @@ namespace SOLVANIX
 			}
             else 
 			{
-				string k = keystr;
-				switch(k)
+				switch(keystr)
                 {
 					case "0":
 						sndplayer.Stream = SOLVANIX.Properties.Resources._0;
@@ -1633,7 +1632,6 @@ namespace SOLVANIX
             {
                 return;
             }
-            CallState status1 = (CallState)axMVBphone1.GetLineStateINT(0);
 			// ucp_lastcallout is set when an outgoing call starts; nothing is dialled until one
 			// has gone out.
 			if (ucp_lastcallout.Length > 0)
@@ -1648,8 +1646,8 @@ namespace SOLVANIX
             {
                 return;
             }
-            CallState status1 = (CallState)axMVBphone1.GetLineStateINT(0);
-			if ((status1 & CallState.RINGING) == CallState.RINGING)
+            CallState linestate = (CallState)axMVBphone1.GetLineStateINT(0);
+			if ((linestate & CallState.RINGING) == CallState.RINGING)
 			{
 				axMVBphone1.RejectCall(0);
 			}
@@ -1661,8 +1659,8 @@ namespace SOLVANIX
             {
                 return;
             }
-            CallState status1 = (CallState)axMVBphone1.GetLineStateINT(0);
-			if ((status1 & CallState.ACTIVE) == CallState.ACTIVE)
+            CallState linestate = (CallState)axMVBphone1.GetLineStateINT(0);
+			if ((linestate & CallState.ACTIVE) == CallState.ACTIVE)
 			{
 				// ishold records this control's own Hold and UnHold requests and toggles only
 				// while the line is ACTIVE.
@@ -1704,7 +1702,7 @@ namespace SOLVANIX
 		private void do_button_enable()
         {
 			
-			CallState status1 = (CallState)axMVBphone1.GetLineStateINT(0);
+			CallState linestate = (CallState)axMVBphone1.GetLineStateINT(0);
 			// Until registration succeeds, the keypad and all call buttons stay disabled.
 			if (isreg)
 			{       //relate to status
@@ -1720,7 +1718,7 @@ namespace SOLVANIX
 				bt_key9.Enabled = true;
 				bt_star.Enabled = true;
 				bt_pound.Enabled = true;
-				if ((int)status1 == (int)CallState.IDLE)
+				if (linestate == CallState.IDLE)
 				{ 
 					bt_dial.Enabled = true;
 					bt_redial.Enabled = true;
@@ -1743,7 +1741,7 @@ namespace SOLVANIX
 				}
 				// In a ringing state the else branch above has just disabled dial. It is enabled
 				// again here because bt_dial_Click answers a ringing line.
-				if ((status1 & CallState.RINGING) == CallState.RINGING)
+				if ((linestate & CallState.RINGING) == CallState.RINGING)
 				{
 					bt_reject.Enabled = true;
 					bt_dial.Enabled = true;
@@ -1802,7 +1800,7 @@ namespace SOLVANIX
 
         private void UC_Phone_KeyDown(object sender, KeyEventArgs e)
         {
-            CallState status1 = (CallState)axMVBphone1.GetLineStateINT(0);
+            CallState linestate = (CallState)axMVBphone1.GetLineStateINT(0);
             // Enter dials whenever the number is non-empty, without checking line state. Back and
             // Delete trim the number in any line state, unlike bt_del_Click, which works only
             // while idle.
@@ -1815,7 +1813,7 @@ namespace SOLVANIX
                     }
                     break;
                 case Keys.Escape:
-                    if ((status1 & CallState.ACTIVE) == CallState.ACTIVE)
+                    if ((linestate & CallState.ACTIVE) == CallState.ACTIVE)
                     {
                         axMVBphone1.HangUp();
                     }
