@@ -16,25 +16,25 @@ namespace MVBphoneLib {
             // helper passed to Advise has to implement that same interface, or the connection
             // point rejects it.
             System.Guid tmp_guid = new System.Guid(new byte[] {
-                (byte)0xDE,
-                (byte)0x17,
-                (byte)0x6F,
-                (byte)0xC6,
-                (byte)0x70,
-                (byte)0xC4,
-                (byte)0xC8,
-                (byte)0x41,
-                (byte)0x8D,
-                (byte)0x13,
-                (byte)0x63,
-                (byte)0x5C,
-                (byte)0x0B,
-                (byte)0xA2,
-                (byte)0x87,
-                (byte)0xA0
+                0xDE,
+                0x17,
+                0x6F,
+                0xC6,
+                0x70,
+                0xC4,
+                0xC8,
+                0x41,
+                0x8D,
+                0x13,
+                0x63,
+                0x5C,
+                0x0B,
+                0xA2,
+                0x87,
+                0xA0
             });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid, out pp_cp);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pp_cp));
+            this.m_ConnectionPoint = pp_cp;
             // A fresh list replaces any earlier one. It holds one sink per subscribed handler,
             // shared by all seven event kinds.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
