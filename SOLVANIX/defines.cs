@@ -498,7 +498,7 @@ namespace SOLVANIX
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
             return "";
         }

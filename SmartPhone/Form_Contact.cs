@@ -289,9 +289,9 @@ namespace SmartPhone
             if (this.listView_users.SelectedItems.Count > 0)
             {
                 calldest = this.listView_users.SelectedItems[0].SubItems[1].Text;
-                // A call is only placed when registered and the line is idle (LineStatus 0).
-                // Otherwise nothing happens.
-                if (this.uC_Phone1.RegStatus && this.uC_Phone1.LineStatus == 0)
+                // A call is only placed when registered and the line is idle. Otherwise nothing
+                // happens.
+                if (this.uC_Phone1.RegStatus && this.uC_Phone1.LineStatus == (int)CallState.IDLE)
                     this.uC_Phone1.Dial(calldest);
             }
         }
@@ -320,7 +320,7 @@ namespace SmartPhone
         private void contextMenuStrip_calllist_Opening(object sender, CancelEventArgs e)
         {
             // "Call" is shown only when a call could actually be placed.
-            if (this.uC_Phone1.RegStatus && this.uC_Phone1.LineStatus == 0)
+            if (this.uC_Phone1.RegStatus && this.uC_Phone1.LineStatus == (int)CallState.IDLE)
                 this.tsmi_callit.Visible = true;
             else
                 this.tsmi_callit.Visible = false;
@@ -333,14 +333,14 @@ namespace SmartPhone
             {
                 // Each call record's Tag holds the number to redial.
                 calldest = this.listView_calllist.SelectedItems[0].Tag.ToString();
-                if (this.uC_Phone1.RegStatus && this.uC_Phone1.LineStatus == 0)
+                if (this.uC_Phone1.RegStatus && this.uC_Phone1.LineStatus == (int)CallState.IDLE)
                     this.uC_Phone1.Dial(calldest);
             }
         }
 
         private void contextMenuStrip_contact_Opening(object sender, CancelEventArgs e)
         {
-            if (this.uC_Phone1.RegStatus && this.uC_Phone1.LineStatus == 0)
+            if (this.uC_Phone1.RegStatus && this.uC_Phone1.LineStatus == (int)CallState.IDLE)
                 this.tsmi_call.Visible = true;
             else
                 this.tsmi_call.Visible = false;
